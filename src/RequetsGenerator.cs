@@ -5,6 +5,7 @@ public class RequetsGenerator : MonoBehaviour
 {
     public float requestsPerHour = 2.0f;
     public static RequetsGenerator Instance { get; private set; }
+    private void Awake() => Instance = this;
     private void Update()
     {
         // Example: 2 per hour gives about 0.000556 per second.
