@@ -11,10 +11,9 @@ public class RequetsGenerator : MonoBehaviour
         // Example: 2 per hour gives about 0.000556 per second.
         float requestsPerSecond = this.requestsPerHour / 3600.0f;
         float requestProbability = Game.Instance.simulatedSecondsPerFrame * requestsPerSecond;
-        float p = requestProbability;
         // Bernoulli trial per frame: one request at most per frame, so the hourly rate holds only
         // while the per-frame probability stays below 1; larger time steps undercount.
-        if ((float)Game.Instance.Random.NextDouble() < p)
+        if ((float)Game.Instance.Random.NextDouble() < requestProbability)
         {
             // Offsets span plus or minus half the local scale, centred on the position.
             Vector2 p2 = new Vector2(this.transform.position.x + this.transform.localScale.x * ((float)Game.Instance.Random.NextDouble() - 0.5f),
