@@ -13,7 +13,7 @@ public class RequetsGenerator : MonoBehaviour
         float requestProbability = Game.Instance.simulatedSecondsPerFrame * requestsPerSecond;
         // Bernoulli trial per frame: one request at most per frame, so the hourly rate holds only
         // while the per-frame probability stays below 1; larger time steps undercount.
-        if ((float)Game.Instance.Random.NextDouble() < requestProbability)
+        if (Game.Instance.Random.NextDouble() < requestProbability)
         {
             // Offsets span plus or minus half the local scale, centred on the position.
             Vector2 p2 = new Vector2(this.transform.position.x + this.transform.localScale.x * ((float)Game.Instance.Random.NextDouble() - 0.5f),
